@@ -46,6 +46,9 @@ namespace LanmeZo.Updater
                             p.CloseMainWindow();
                             // Wait again
                             p.WaitForExit(_waitTime);
+
+                            // No window or the request was ignored: end it, or the loop never does
+                            if (!p.HasExited) p.Kill();
                         }
                         catch (Exception)
                         {
