@@ -1,11 +1,10 @@
 using System;
 using System.Diagnostics;
-using WinApp = System.Windows.Application;
 using System.Windows;
 
 namespace LanmeZo.Updater
 {
-    public partial class App : WinApp
+    public partial class App : Application
     {
         const int _waitTime = 5000;
 
