@@ -56,11 +56,11 @@ namespace LanmeZo.Updater
                 }
 
                 // run di installer
-                var p2 = Process.Start(new ProcessStartInfo(installeruri, "/VERYSILENT"));
-                p2?.WaitForExit();
+                var installer = Process.Start(new ProcessStartInfo(installeruri, "/VERYSILENT"));
+                installer?.WaitForExit();
 
                 // A null process or a nonzero exit code counts as a failed install.
-                if (p2 != null && p2.ExitCode == 0)
+                if (installer != null && installer.ExitCode == 0)
                     return;
 
                 //since there was an error in the update, open the main updater again, but has to be the path to the main updater to works
